@@ -156,11 +156,11 @@ public class EltaVia
     /// There are three basic status/control instances, one ReadIO instance and one more
     /// status/control instance for speed.
     /// </summary>
-    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Advanced;
-    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Basic;
-    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Encoder;
-    public SF_oS_PROFILE_BasicReadIO SF_oS_PROFILE_ReadAdvControl;
-    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Speed;
+    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Advanced = new SF_oS_PROFILE_BasicStatCtrl();
+    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Basic = new SF_oS_PROFILE_BasicStatCtrl();
+    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Encoder = new SF_oS_PROFILE_BasicStatCtrl();
+    public SF_oS_PROFILE_BasicReadIO SF_oS_PROFILE_ReadAdvControl = new SF_oS_PROFILE_BasicReadIO();
+    public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Speed = new SF_oS_PROFILE_BasicStatCtrl();
     /// <summary>
     /// These fixed values are the IDs, buffer type and reset values used above. Changing one
     /// changes what every exchange that uses it addresses.
