@@ -162,7 +162,7 @@ public class EltaVia
     public SF_oS_PROFILE_BasicReadIO SF_oS_PROFILE_ReadAdvControl = new SF_oS_PROFILE_BasicReadIO();
     public SF_oS_PROFILE_BasicStatCtrl SF_oS_PROFILE_Speed = new SF_oS_PROFILE_BasicStatCtrl();
     /// <summary>
-    /// These fixed values are the IDs, buffer type and reset values used above. Changing one
+    /// These fixed values are the IDs, buffer type and reset values used below. Changing one
     /// changes what every exchange that uses it addresses.
     /// </summary>
     [__FieldAttribute(FieldType.Constant, 0, 0, 0, false)]
